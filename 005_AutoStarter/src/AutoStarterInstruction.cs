@@ -1,0 +1,10 @@
+/*
+ * Defines the single kind of step that the runner executes in order.
+ */
+namespace AutoStarter
+{
+	public abstract class AutoStarterInstruction
+	{
+	    public abstract void Execute();
+	}
+}
