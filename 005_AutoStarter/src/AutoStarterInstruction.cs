@@ -1,7 +1,7 @@
 /*
  * Defines the single kind of step that the runner executes in order.
  */
-namespace AutoStarter
+namespace AutoStarterDll
 {
 	public abstract class AutoStarterInstruction
 	{

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.IO;
 
-namespace AutoStarter
+namespace AutoStarterDll
 {
 	public class AutoStarterRunner
 	{

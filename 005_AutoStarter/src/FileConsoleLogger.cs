@@ -5,7 +5,7 @@
 using System;
 using System.IO;
 
-namespace AutoStarter
+namespace AutoStarterDll
 {
     public static class LoggerProvider
     {

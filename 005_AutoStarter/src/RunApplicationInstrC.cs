@@ -5,7 +5,7 @@
 using System.Diagnostics;
 using System.IO;
 
-namespace AutoStarter
+namespace AutoStarterDll
 {
 	public class RunApplicationInstrC : AutoStarterInstruction
     {

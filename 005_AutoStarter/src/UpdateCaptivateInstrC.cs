@@ -9,7 +9,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 
-namespace AutoStarter
+namespace AutoStarterDll
 {
 	public class UpdateCaptivateInstrC : AutoStarterInstruction
 	{

@@ -4,7 +4,7 @@
  */
 using System.Diagnostics;
 
-namespace AutoStarter
+namespace AutoStarterDll
 {
 	public class WaitForClosingProcessInstrC : AutoStarterInstruction
     {
