@@ -36,7 +36,7 @@ namespace AutoStarterDll
 
             LoggerProvider.GetLogger().WriteLine("## RunApplication ##");
             LoggerProvider.GetLogger().WriteLine("Path:      " + appPath);
-            LoggerProvider.GetLogger().WriteLine("Arguments: " + arguments);
+            LoggerProvider.GetLogger().WriteLine("Arguments: " + argumentsTmp);
 
             // With the one-argument constructor this checks an absolute path; with the
             // two-argument one, a relative path is checked against the current directory.
@@ -46,7 +46,7 @@ namespace AutoStarterDll
 				return;
 			}
 
-            ProcessStartInfo startInfo = new ProcessStartInfo(appPath, argumentsTmp);
+            ProcessStartInfo startInfo = new ProcessStartInfo(appPath, arguments);
             // The started process is not awaited, so the runner moves on to the next step at once.
             Process.Start(startInfo);
 

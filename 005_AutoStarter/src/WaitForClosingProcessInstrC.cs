@@ -32,8 +32,11 @@ namespace AutoStarterDll
 
             // Waits one by one with no timeout, so this step, and every step after it, stalls
             // until all listed processes end.
+            // HasExited is polled because Mono's WaitForExit returns at once for a process that it
+            // did not start.
             foreach(Process proc in procList)
-                proc.WaitForExit();
+                while (!proc.HasExited)
+                    System.Threading.Thread.Sleep(100);
 
             LoggerProvider.GetLogger().WriteLine("done");
             LoggerProvider.GetLogger().WriteLine("");
