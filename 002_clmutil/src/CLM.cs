@@ -206,6 +206,8 @@ namespace clmutil
 			{
 				anyConfig = new Config();
 				m_config = anyConfig;
+				// Validation fills in the defaults that Execute reads.
+				anyConfig.Validate();
 			}
 			// Config runs before connecting because its Configuration is passed to the factory
 			// below.

@@ -51,7 +51,7 @@ namespace clmutil
                 throw new ClmUtilException(this, "featureID is missing or empty");
             }
 
-            if (!isValidID(m_featureID))
+            if (!RegexUtilities.IsValid(m_featureID))
             {
                 throw new ClmUtilException(this, "featureID is not in the form ${{name}}");
             }
@@ -78,7 +78,7 @@ namespace clmutil
             // The normalized id is the key into CreateFeature.Features, while the raw ${{name}}
             // form is used for property lookup.
             string id = null;
-            id = normalizePropID(m_featureID);
+            id = RegexUtilities.Match(m_featureID);
             // The recorded parameter shows both forms, for example "name [value]", using the value
             // registered for the id.
             result.AddParameter("featureID", String.Format("{0} [{1}]", id, Property.ResolveRuntimeProperty(CreateFeature.group, m_featureID)));

@@ -19,5 +19,9 @@ namespace clmutil
         protected sealed override void OnValidate()
         {
         }
+
+        protected sealed override void OnExecute(TaskResult result)
+        {
+        }
     }
 }

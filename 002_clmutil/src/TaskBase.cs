@@ -39,16 +39,45 @@ namespace clmutil
 		public void Validate()
 		{
 			// Callers should validate before Execute; this base class does not enforce that order.
-			this.OnValidate();
+			RuntimeConfiguration.Current.Tracer.WriteValidationHeader(this);
+			using (new RuntimeConfiguration.IdentGuard(2))
+				this.OnValidate();
 		}
 
 		//! @brief Executes this task.
 		//!
-		//! This method calls OnExecute method.
-		public void Execute(TaskResult result)
+		//! This method calls OnExecute method. A failure is traced; unless the run or this task
+		//! says Skip, it then stops the run as an OperationCanceledException.
+		public virtual void Execute()
 		{
 			// The task reports its outcome through the result passed in; nothing is returned.
-			this.OnExecute(result);
+			TaskResult result = new TaskResult(this);
+			RuntimeConfiguration.Current.Tracer.WriteExecutionHeader(this);
+			try
+			{
+				using (new RuntimeConfiguration.IdentGuard(2))
+				{
+					try
+					{
+						this.OnExecute(result);
+					}
+					catch (Exception e) when (!(e is OperationCanceledException))
+					{
+						ClmException clmException = e as ClmException;
+						result.ErrorMessage = e.Message;
+						result.ErrorCode = clmException != null ? clmException.Code.ToString() : null;
+						result.ErrorDescription = clmException != null ? clmException.Description : null;
+						RuntimeConfiguration.Current.Tracer.WriteExecutionError(e);
+						if (RuntimeConfiguration.Current.ErrorReaction != ErrorReaction.Skip && onerror != ErrorReaction.Skip)
+							throw new OperationCanceledException(e.Message, e);
+					}
+				}
+			}
+			finally
+			{
+				if (RuntimeConfiguration.Current.VerboseKind == VerboseKind.Xml)
+					TaskResults.Current.AddTaskResult(result);
+			}
 		}
 		#endregion
 
