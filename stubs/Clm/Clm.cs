@@ -230,13 +230,19 @@ namespace Bririvo.Licensing.Clm
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(timeServer);
             request.Method = "HEAD";
             request.Timeout = conf.RequestTimeout;
-            using (WebResponse response = request.GetResponse())
+            DateTime serverTime;
+            try
             {
-                DateTime serverTime = DateTime.Parse(response.Headers["Date"], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
-                double difference = Math.Abs((DateTime.UtcNow - serverTime).TotalSeconds);
-                if (difference > maxDifference)
-                    throw new ClmException(Refused, string.Format("system time differs by {0:0} s from {1}", difference, timeServer));
+                using (WebResponse response = request.GetResponse())
+                    serverTime = DateTime.Parse(response.Headers["Date"], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
             }
+            catch (WebException e)
+            {
+                throw new ClmException(Refused, "time server " + timeServer + ": " + e.Message);
+            }
+            double difference = Math.Abs((DateTime.UtcNow - serverTime).TotalSeconds);
+            if (difference > maxDifference)
+                throw new ClmException(Refused, string.Format("system time differs by {0:0} s from {1}", difference, timeServer));
             return true;
         }
     }
