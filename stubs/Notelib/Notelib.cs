@@ -108,7 +108,7 @@ namespace Brimeto.Notelib
     {
         public enum FontSizes { Small, Medium, Large }
 
-        public enum TextColors { Automatic, Black, BLACK, blackText, Color, Color_Black, Dark, Dark_CenterWords, Default, Disabled, Main, Normal, SmartBitmapForeColor, TextColorUnselected }
+        public enum TextColors { Automatic, Black, BLACK, blackText, Color_Black, Dark, Dark_CenterWords, Default, Disabled, Main, Normal, SmartBitmapForeColor, TextColorUnselected }
 
         public NLSmartBitmapStringInfo(NLSmartString text, Rectangle box, StringAlignment alignment, StringAlignment lineAlignment, FontSizes fontSize)
             : this(text, box, alignment, lineAlignment, fontSize, TextColors.Default)

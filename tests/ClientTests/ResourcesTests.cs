@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
+using System.Resources;
 using Brimeto.Notelib;
 using Brimeto.SCS900.Resources;
 using Xunit;
@@ -18,6 +20,12 @@ namespace ClientTests
         public void LabelsAndCompoundStringsReadTheirResourceText()
         {
             Assert.Equal("Compute Volume", SCS900Strings.Lbl_ComputeVolume.ToString());
+            Assert.Equal("Grade Report", SCS900Strings.Task_GradeReport.ToString());
+            // Every label has its own entry: a key without one would show as the key.
+            ResourceManager strings = new ResourceManager("Brimeto.SCS900.Resources.SCS900Strings", typeof(SCS900Strings).Assembly);
+            foreach (PropertyInfo label in typeof(SCS900Strings).GetProperties(BindingFlags.Public | BindingFlags.Static))
+                if (label.PropertyType == typeof(NLSmartString))
+                    Assert.Equal(strings.GetString(label.Name) ?? "no entry", label.GetValue(null).ToString());
             Assert.Equal("HAVA: Compute Volume, Control Point",
                 SCS900Strings.Info_HAVAFormat(SCS900Strings.Lbl_ComputeVolume, SCS900Strings.Lbl_ControlPoint).ToString());
             Assert.Equal("Overwrite File: Number One",
