@@ -173,25 +173,20 @@ namespace Brimeto.SCS900.Data.VclData
         /// <summary>
         /// Bowyer-Watson: each vertex removes the triangles whose circumcircle holds it and fills
         /// the hole with triangles to it; those that touch the enclosing super triangle go last.
+        /// The super triangle's corners are points at infinity, so that the triangles left cover
+        /// the convex hull of the vertices.
         /// </summary>
         public void FinishPopulate()
         {
             int n = vertices.Count;
             var pts = new List<VclSurfaceVertex>(vertices);
-            double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
-            foreach (var v in vertices)
-            {
-                minX = Math.Min(minX, v.x); minY = Math.Min(minY, v.y);
-                maxX = Math.Max(maxX, v.x); maxY = Math.Max(maxY, v.y);
-            }
-            double size = Math.Max(maxX - minX, maxY - minY) + 1, midX = (minX + maxX) / 2, midY = (minY + maxY) / 2;
-            pts.Add(new VclSurfaceVertex(midX - 20 * size, midY - size, 0));
-            pts.Add(new VclSurfaceVertex(midX, midY + 20 * size, 0));
-            pts.Add(new VclSurfaceVertex(midX + 20 * size, midY - size, 0));
+            pts.Add(new VclSurfaceVertex(-3, -2, 0));
+            pts.Add(new VclSurfaceVertex(1, 4, 0));
+            pts.Add(new VclSurfaceVertex(3, -1, 0));
             var tris = new List<int[]> { new[] { n, n + 1, n + 2 } };
             for (int p = 0; p < n; p++)
             {
-                var bad = tris.FindAll(t => InCircumcircle(pts[t[0]], pts[t[1]], pts[t[2]], pts[p]));
+                var bad = tris.FindAll(t => InCircumcircle(pts, n, t, pts[p]));
                 var edges = new List<int[]>();
                 foreach (var t in bad)
                     for (int e = 0; e < 3; e++)
@@ -207,8 +202,40 @@ namespace Brimeto.SCS900.Data.VclData
             triangles = tris.FindAll(t => t[0] < n && t[1] < n && t[2] < n);
         }
 
-        private static bool InCircumcircle(VclSurfaceVertex a, VclSurfaceVertex b, VclSurfaceVertex c, VclSurfaceVertex p)
+        /// <summary>
+        /// Whether p lies inside the circumcircle of triangle t. A corner from n on is a point at
+        /// infinity in the direction pts[corner]: the circle through two vertices and one such point
+        /// is the half-plane beyond the two vertices on its side (or the segment between them); the
+        /// circle through a vertex and two such points is the half-plane on the vertex's side that
+        /// faces the circumcentre of the origin and the two directions.
+        /// </summary>
+        private static bool InCircumcircle(List<VclSurfaceVertex> pts, int n, int[] t, VclSurfaceVertex p)
         {
+            int[] near = Array.FindAll(t, i => i < n);
+            int[] far = Array.FindAll(t, i => i >= n);
+            if (far.Length == 3)
+                return true;
+            VclSurfaceVertex a = pts[near[0]];
+            if (far.Length == 2)
+            {
+                VclSurfaceVertex u = pts[far[0]];
+                VclSurfaceVertex v = pts[far[1]];
+                double cross = u.x * v.y - u.y * v.x;
+                double centreX = (v.y * (u.x * u.x + u.y * u.y) - u.y * (v.x * v.x + v.y * v.y)) / cross;
+                double centreY = (u.x * (v.x * v.x + v.y * v.y) - v.x * (u.x * u.x + u.y * u.y)) / cross;
+                return (p.x - a.x) * centreX + (p.y - a.y) * centreY > 0;
+            }
+            VclSurfaceVertex b = pts[near[1]];
+            if (far.Length == 1)
+            {
+                VclSurfaceVertex direction = pts[far[0]];
+                double side = (b.x - a.x) * (p.y - a.y) - (b.y - a.y) * (p.x - a.x);
+                double farSide = (b.x - a.x) * direction.y - (b.y - a.y) * direction.x;
+                if (side != 0)
+                    return side * farSide > 0;
+                return (p.x - a.x) * (p.x - b.x) + (p.y - a.y) * (p.y - b.y) < 0;
+            }
+            VclSurfaceVertex c = pts[near[2]];
             double ax = a.x - p.x, ay = a.y - p.y, bx = b.x - p.x, by = b.y - p.y, cx = c.x - p.x, cy = c.y - p.y;
             double det = (ax * ax + ay * ay) * (bx * cy - cx * by) - (bx * bx + by * by) * (ax * cy - cx * ay)
                 + (cx * cx + cy * cy) * (ax * by - bx * ay);

@@ -31,19 +31,20 @@ namespace ClientTests
             Send(VclCommands.Initialize);
             Send(VclCommands.MergeSurfaceLayersCreate);
             Send(VclCommands.MergeSurfaceLayersStartPopulate);
-            foreach (double[] v in new[] { new[] { 0.0, 0, 1 }, new[] { 10.0, 0, 2 }, new[] { 10.0, 10, 3 }, new[] { 0.0, 10, 4 }, new[] { 5.0, 5, 9 } })
+            foreach (double[] v in new[] { new[] { 0.0, 0, 1 }, new[] { 100.0, 0, 2 }, new[] { 50.0, 0.01, 3 }, new[] { 50.0, 100, 4 } })
                 Send(VclCommands.MergeSurfaceLayersAddVertex, v[0], v[1], v[2]);
             Send(VclCommands.MergeSurfaceLayersAddBreakline, 0.0, 0.0, 1.0, 10.0, 10.0, 3.0);
             Send(VclCommands.MergeSurfaceLayersFinishPopulate);
-            Assert.Equal(4, Send(VclCommands.MergeSurfaceLayersGetTriangleCount, 0).GetInt(0));
-            for (int i = 0; i < 4; i++)
+            // The thin triangle along the outer edge counts too.
+            Assert.Equal(3, Send(VclCommands.MergeSurfaceLayersGetTriangleCount, 0).GetInt(0));
+            for (int i = 0; i < 3; i++)
             {
                 double[] t = Send(VclCommands.MergeSurfaceLayersGetTriangle, i, new double[9]).GetDoubleArray(1);
                 Assert.Equal(9, t.Length);
-                Assert.Contains(9.0, new[] { t[2], t[5], t[8] });
+                Assert.Contains(3.0, new[] { t[2], t[5], t[8] });
             }
             // An index past the last triangle sends the request's own array back.
-            Assert.Equal(new double[] { 7 }, Send(VclCommands.MergeSurfaceLayersGetTriangle, 4, new double[] { 7 }).GetDoubleArray(1));
+            Assert.Equal(new double[] { 7 }, Send(VclCommands.MergeSurfaceLayersGetTriangle, 3, new double[] { 7 }).GetDoubleArray(1));
             Send(VclCommands.MergeSurfaceLayersClose);
             Assert.Equal(0, Send(VclCommands.MergeSurfaceLayersGetTriangleCount, 5).GetInt(0));
         }
