@@ -210,7 +210,7 @@ namespace Bririvo.Licensing.Clm
         {
             Version version = typeof(ClmLocal).Assembly.GetName().Version;
             client = new ClmFnpVersion { Major = version.Major, Minor = version.Minor, Build = version.Build, Revision = version.Revision, FnpBuild = "local", PlatformName = Environment.OSVersion.Platform.ToString() };
-            server = client;
+            server = new ClmFnpVersion();
         }
 
         /// <summary>

@@ -8,13 +8,13 @@ using System.Xml.Serialization;
 
 namespace Bririvo.Licensing.Clm
 {
-    public enum ClmDeployment { Local, Remote }
+    public enum ClmDeployment { Local }
 
     [Flags]
     public enum ClmCheckoutDup { Default = 0, None = 1, User = 2, Host = 4, Disp = 8, Id = 16 }
 
     [Flags]
-    public enum ClmOperation { None = 0, All = -1 }
+    public enum ClmOperation { All = -1 }
 
     public enum ClmReason { Default, Rehost, Upgrade, Upsell, Renew, Any }
 

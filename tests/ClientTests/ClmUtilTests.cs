@@ -109,7 +109,7 @@ namespace ClientTests
             Assert.True(watch.ElapsedMilliseconds >= 1000);
             Assert.Equal(0, run.Item1);
             Assert.Contains("Press enter to continue", run.Item2);
-            Assert.Contains("Client 1.0.0.0", run.Item2);
+            Assert.Contains("Problem retrieving the version", run.Item2);
             Assert.Contains("done", run.Item2);
             for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "touched")); i++)
                 Thread.Sleep(100);
@@ -223,13 +223,12 @@ namespace ClientTests
             var run = Run("-verbose:Xml " + Script("a.xml",
                 "<IsEntitlementRegistered entitlementID=\"e1\"/><QueryFulfillments type=\"trial;served\" validOnly=\"true\"/>" +
                 "<QueryFeatureInfos/><PeekVerifyActivations/><PopVerifyActivations/>" +
-                "<VerifyPendingFeatures/><ResetASR asr=\"a\"/><ShellExec licenseServer=\"isRunning\"/><ShellExec licenseServer=\"isStopped\"/>" +
-                "<GetLicensingComponentsVersion/>"));
+                "<VerifyPendingFeatures/><ResetASR asr=\"a\"/><ShellExec licenseServer=\"isRunning\"/><ShellExec licenseServer=\"isStopped\"/>"));
             Assert.Equal(0, run.Item1);
             var xml = new XmlDocument();
             xml.LoadXml(run.Item2);
             var tasks = xml.DocumentElement.ChildNodes;
-            Assert.Equal(12, tasks.Count);
+            Assert.Equal(11, tasks.Count);
             foreach (XmlElement task in tasks)
                 Assert.True(task.GetAttribute("success") == "true" || task.GetAttribute("name") == "Config" || task.GetAttribute("name") == "CLM", task.OuterXml);
             Assert.Equal("false", tasks[1]["bool"].InnerText);
