@@ -124,8 +124,11 @@ namespace clmutil
             r = new Arguments();
             foreach (var _arg in args)
             {
-                // Indexing the first character throws on an empty argument string, since there is
-                // no length check first.
+                // An empty argument string is treated as malformed, so the caller shows usage.
+                if (_arg.Length == 0)
+                {
+                    return null;
+                }
                 if (_arg[0] == '-' || _arg[0] == '/')
                 {
                     arg = _arg.Substring(1);
@@ -412,20 +415,20 @@ namespace clmutil
         }
 
         /// <summary>
-        /// Null results are ignored. The list is created lazily outside the lock, so the first two
-        /// concurrent callers could each create a list.
+        /// Null results are ignored. The list is created lazily inside the lock, so only one list is
+        /// ever created.
         /// </summary>
         public void AddTaskResult(TaskResult taskResult)
         {
             if (taskResult != null)
             {
-                if (m_results == null)
-                {
-                    m_results = new List<TaskResult>();
-                }
-
                 lock (taskResults)
                 {
+                    if (m_results == null)
+                    {
+                        m_results = new List<TaskResult>();
+                    }
+
                     m_results.Add(taskResult);
                 }
             }
