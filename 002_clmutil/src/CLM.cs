@@ -172,13 +172,20 @@ namespace clmutil
 				throw new ArgumentOutOfRangeException("fileName", "Filename must not be empty");
 			}
             // XmlResolveAttributeReader is used in place of a plain XmlReader; the serializer
-            // reads through it, and the reader is not disposed here.
+            // reads through it, and the reader is closed once parsing ends.
             XmlResolveAttributeReader reader = new XmlResolveAttributeReader(fileName);
-			XmlSerializer serializer = new XmlSerializer(typeof(CLM));
-			// Deserialization sets property setters as it goes, so setters such as
-			// ProcessOfflineActivationResponse.id run at parse time.
-			CLM clmMain = (CLM)serializer.Deserialize(reader);
-			return clmMain;
+			try
+			{
+				XmlSerializer serializer = new XmlSerializer(typeof(CLM));
+				// Deserialization sets property setters as it goes, so setters such as
+				// ProcessOfflineActivationResponse.id run at parse time.
+				CLM clmMain = (CLM)serializer.Deserialize(reader);
+				return clmMain;
+			}
+			finally
+			{
+				reader.Close();
+			}
 		}
 
 		//
