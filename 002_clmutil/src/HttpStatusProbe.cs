@@ -23,8 +23,11 @@ internal sealed class HttpStatusProbe
 			get
 			{
 				// Waits at most 60 seconds regardless of the caller's timeout; if the event never
-				// fires, response stays null and reading its StatusCode throws.
-				completed.WaitOne(60000, exitContext: true);
+				// fires, a timeout WebException is thrown.
+				if (!completed.WaitOne(60000, exitContext: true))
+				{
+					throw new WebException("The operation has timed out", WebExceptionStatus.Timeout);
+				}
 				if (exception != null)
 				{
 					throw exception;
@@ -64,7 +67,11 @@ internal sealed class HttpStatusProbe
 			{
 				// A non-success HTTP status also arrives as a WebException, so the caller sees it
 				// as an exception rather than a status code.
-				state.response = (HttpWebResponse)state.request.EndGetResponse(asyncResult);
+				HttpWebRequest request = state.request;
+				if (request != null)
+				{
+					state.response = (HttpWebResponse)request.EndGetResponse(asyncResult);
+				}
 			}
 			catch (WebException ex)
 			{
@@ -74,7 +81,11 @@ internal sealed class HttpStatusProbe
 			{
 				// Set in finally so the waiting caller is released on success and on failure
 				// alike.
-				state.completed.Set();
+				ManualResetEvent completed = state.completed;
+				if (completed != null)
+				{
+					completed.Set();
+				}
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]
