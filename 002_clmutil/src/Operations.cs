@@ -214,9 +214,9 @@ namespace clmutil
             if (!string.IsNullOrEmpty(m_id))
             {
                 RuntimeConfiguration.Current.Tracer.WriteExecutionResult("id={0}", m_id);
-                // Dictionary.Add throws when the same id is executed twice, for example when a
-                // definition sits inside a loop.
-                subs.Add(m_id, actions);
+                // Executing the same id again, for example when a definition sits inside a loop,
+                // replaces the earlier definition.
+                subs[m_id] = actions;
             }
             else
             {
