@@ -26,8 +26,8 @@ namespace clmutil
             // The prompt is indented two columns past the current indent to line up with the
             // tracer's result output.
             Console.Out.Write(new String(' ', RuntimeConfiguration.Current.Indent + 2) + "Press enter to continue");
-            // ReadKey returns on any key, not only Enter, and it needs an attached console.
-            Console.ReadKey();
+            // ReadLine returns only once Enter is pressed, or at the end of redirected input.
+            Console.ReadLine();
 
             // Write results only in the Full verbose mode.
             RuntimeConfiguration.Current.Tracer.WriteExecutionResult("");
