@@ -73,7 +73,7 @@ namespace clmutil
 
             // Reason codes here are 1 rehost, 2 upgrade, 3 upsell, 4 renew; code 5 "any", accepted
             // by Activate, is rejected here.
-            if (!String.IsNullOrEmpty(m_reason) &&
+            if (!String.IsNullOrEmpty(m_reason) && !RegexUtilities.IsValid(m_reason) &&
                    m_reason != "1" && (String.Compare(m_reason, "rehost", /*ignorecase*/true) != 0) &&
                    m_reason != "2" && (String.Compare(m_reason, "upgrade", /*ignorecase*/true) != 0) &&
                    m_reason != "3" && (String.Compare(m_reason, "upsell", /*ignorecase*/true) != 0) &&
