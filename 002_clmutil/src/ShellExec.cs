@@ -123,20 +123,21 @@ namespace clmutil
             licenseServer = Property.ResolveRuntimeProperty(this.m_licenseServer);
             result.AddParameter("licenseServer", licenseServer);
 
-            // The branch is picked from the raw attributes, and the raw fields are also what get
-            // passed to the process, not the resolved values recorded above.
+            // The branch is picked from the raw attributes; the resolved values recorded above
+            // are what get passed to the process.
             if (string.IsNullOrEmpty(m_operation) == false || string.IsNullOrEmpty(m_file) == false || string.IsNullOrEmpty(m_parameters) == false || string.IsNullOrEmpty(m_directory) == false)
             {
                 //execute shell
                 process = new System.Diagnostics.Process();
                 // With UseShellExecute set to true, Verb picks the shell action and FileName may
                 // be a document or a URL.
-                process.StartInfo.Verb = this.m_operation; //e.g. 'open', 'print', 'edit'
-                process.StartInfo.FileName = this.m_file;  //file to execute
-                process.StartInfo.Arguments = this.m_parameters; //parameters 
-                process.StartInfo.WorkingDirectory = this.m_directory; //working directory for the file to execute
+                process.StartInfo.Verb = operation; //e.g. 'open', 'print', 'edit'
+                process.StartInfo.FileName = file;  //file to execute
+                process.StartInfo.Arguments = parameters; //parameters 
+                process.StartInfo.WorkingDirectory = directory; //working directory for the file to execute
                 process.StartInfo.UseShellExecute = true;
                 process.Start();
+                process.Dispose();
             }
             else if (this.m_customerPortal != null)
             {
@@ -155,7 +156,7 @@ namespace clmutil
                         {
                             customerPortalUrl += "?";
                         }
-                        customerPortalUrl += this.m_customerPortal;
+                        customerPortalUrl += customerPortal;
                     }
 
                     RuntimeConfiguration.Current.Tracer.WriteExecutionResult(("open " + customerPortalUrl));
@@ -164,6 +165,7 @@ namespace clmutil
                     process.StartInfo.FileName = customerPortalUrl;
                     process.StartInfo.UseShellExecute = true;
                     process.Start();
+                    process.Dispose();
                 }
                 else
                     throw ClmException.CreateException(unchecked((int)0x80004005), "Undefined customer portal url.");
