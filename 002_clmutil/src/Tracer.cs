@@ -83,11 +83,11 @@ namespace clmutil
             // full with the stack trace.
             if (e is IOException)
             {
-                WriteLine(new string(' ', RuntimeConfiguration.Current.Indent) + e.Message);
+                WriteLine("{0}{1}", new string(' ', RuntimeConfiguration.Current.Indent), e.Message);
             }
             else
             {
-                WriteLine(new string(' ', RuntimeConfiguration.Current.Indent) + e.ToString());
+                WriteLine("{0}{1}", new string(' ', RuntimeConfiguration.Current.Indent), e.ToString());
             }
         }
 
@@ -167,7 +167,7 @@ namespace clmutil
                 }
                 else
                 {
-                    WriteLine(new string(' ', RuntimeConfiguration.Current.Indent) + e.ToString());
+                    WriteLine("{0}{1}", new string(' ', RuntimeConfiguration.Current.Indent), e.ToString());
                 }
             }
         }
