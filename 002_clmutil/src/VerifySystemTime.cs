@@ -68,13 +68,12 @@ namespace clmutil
 
 			if (ret)
 			{
-				// The message shows the unresolved attribute text, not the resolved server name
-				// sent to the call.
-				RuntimeConfiguration.Current.Tracer.WriteExecutionResult("System time is up-to-date ({0})", (! String.IsNullOrEmpty(m_timeServer) ? m_timeServer : "default time server"));
+				// The message shows the resolved server name sent to the call.
+				RuntimeConfiguration.Current.Tracer.WriteExecutionResult("System time is up-to-date ({0})", (! String.IsNullOrEmpty(timeServer) ? timeServer : "default time server"));
 			}
 			else
 			{
-				RuntimeConfiguration.Current.Tracer.WriteExecutionResult("System time has been updated ({0})", (! String.IsNullOrEmpty(m_timeServer) ? m_timeServer : "default time server"));
+				RuntimeConfiguration.Current.Tracer.WriteExecutionResult("System time has been updated ({0})", (! String.IsNullOrEmpty(timeServer) ? timeServer : "default time server"));
 			}
 
 			// Return carries the check result; Success is true in both cases because a failed
