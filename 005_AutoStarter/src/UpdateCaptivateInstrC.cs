@@ -94,6 +94,7 @@ namespace AutoStarterDll
             ProcessStartInfo startInfo = new ProcessStartInfo(executable, param);
 
             LoggerProvider.GetLogger().WriteLine("start \"" + executable + "\" \"" + param + "\"");
+            File.Delete(logFilename);
 
             using (Process setupProc = Process.Start(startInfo))
             {
