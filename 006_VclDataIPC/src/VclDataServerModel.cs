@@ -154,8 +154,14 @@ namespace VclDataIPC
 
                 IVCLTraverseProject project = m_vclServer.AddTraverseProject();
 
-                project.ImportDCForTraverse(newSettings.DcFileName, newSettings.Settings, out report);
-                m_vclServer.Close(project);
+                try
+                {
+                    project.ImportDCForTraverse(newSettings.DcFileName, newSettings.Settings, out report);
+                }
+                finally
+                {
+                    m_vclServer.Close(project);
+                }
             }
             catch (Exception)
             {
