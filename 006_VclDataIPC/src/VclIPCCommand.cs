@@ -91,7 +91,7 @@ namespace VclDataIPC
                 if (m.member_type == typeof(byte[]))
                 {
                     iLength += Marshal.SizeOf(typeof(int));
-                    iLength += (m.member as byte[]).Length;
+                    iLength += m.member != null ? (m.member as byte[]).Length : 0;
                 }
                 else if (m.member_type.IsArray)
                 {
@@ -156,7 +156,7 @@ namespace VclDataIPC
 
                     if (m.member_type == typeof(byte[]))
                     {
-                        byte[] sBytes = m.member as byte[];
+                        byte[] sBytes = (m.member as byte[]) ?? new byte[0];
                         Marshal.WriteInt32(pin.AddrOfPinnedObject() + iItem, sBytes.Length);
                         iItem += Marshal.SizeOf(typeof(int));
                         Marshal.Copy(sBytes, 0, pin.AddrOfPinnedObject() + iItem, sBytes.Length);
