@@ -14,7 +14,7 @@ namespace VclDataIPC
 
         public VclWin32Exception(int error) { m_ErrorCode = error; }
 
-        public VclWin32Exception(int error, string message) { m_ErrorCode = error; }
+        public VclWin32Exception(int error, string message) : base(message) { m_ErrorCode = error; }
 
         public int ErrorCode { get { return m_ErrorCode; } }
     }
