@@ -10,6 +10,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using Brimeto.Notelib;
 using Brimeto.SCS900.Resources.Properties;
 using Brimeto.SCS900.ResourceDataIPC;
@@ -762,6 +763,11 @@ namespace Brimeto.SCS900.Resources
         /// </summary>
         byte[] m_soundBytes;
 
+        /// <summary>
+        /// Keeps m_soundBytes at a fixed address while winmm may still be reading it.
+        /// </summary>
+        GCHandle m_soundHandle;
+
         public SCS900SoundFile()
         {
             m_soundBytes = null;
@@ -778,7 +784,12 @@ namespace Brimeto.SCS900.Resources
         /// </summary>
         private void PlaySound(SoundFlags flags)
         {
+            GCHandle previous = m_soundHandle;
+            if (!previous.IsAllocated || previous.Target != m_soundBytes)
+                m_soundHandle = GCHandle.Alloc(m_soundBytes, GCHandleType.Pinned);
             Win_PlaySoundBytes(m_soundBytes, UIntPtr.Zero, (uint)flags);
+            if (previous.IsAllocated && previous != m_soundHandle)
+                previous.Free();
         }
 
         /// <summary>
