@@ -283,7 +283,7 @@ namespace Brimeto.SCS900.Resources
 					new NLBitmapRegion(SCS900Bitmaps.Selected_D_R3_VAboom, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_D_R3_VAboom, SCS900Bitmaps.Selected_D_R3_VAboom }, new Point(170, 216), 0, true ) ,
 					new NLBitmapRegion(SCS900Bitmaps.Selected_F_R3_VAboom, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_F_R3_VAboom, SCS900Bitmaps.Selected_F_R3_VAboom }, new Point(128, 225), 0, true ) ,
 					new NLBitmapRegion(SCS900Bitmaps.Selected_G_R3_VAboom, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_G_R3_VAboom, SCS900Bitmaps.Selected_G_R3_VAboom }, new Point(173, 245), 0, true ) ,
-					new NLBitmapRegion(SCS900Bitmaps.Selected_DR_Mode_Final, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_DR_Mode_Final, SCS900Bitmaps.Selected_DR_Mode_Final }, new Point(445, 25), 1, true ) ,
+					new NLBitmapRegion(SCS900Bitmaps.Selected_DR_Mode_Final, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_DR_Mode_Final, SCS900Bitmaps.Selected_DR_Mode_Final }, new Point(445, 25), 0, true ) ,
 					new NLBitmapRegion(SCS900Bitmaps.Selected_Target_Mode_Final, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_Target_Mode_Final, SCS900Bitmaps.Selected_Target_Mode_Final }, new Point(524, 27), 0, true ) ,
 					new NLBitmapRegion(SCS900Bitmaps.Selected_DR_AVG_Mode_Final, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_DR_AVG_Mode_Final, SCS900Bitmaps.Selected_DR_AVG_Mode_Final }, new Point(446, 75), 0, true ) ,
 					new NLBitmapRegion(SCS900Bitmaps.Selected_Target_Avg_Mode_Final, new NLSmartBitmap[] { SCS900Bitmaps.UnSelected_Target_Avg_Mode_Final, SCS900Bitmaps.Selected_Target_Avg_Mode_Final }, new Point(524, 77), 0, true ) ,
