@@ -89,7 +89,7 @@ namespace clmutil
 
             // Each reason is accepted either as its digit code or its name in any case: 2 upgrade,
             // 3 upsell, 4 renew, 5 any. Code 1 is not accepted here.
-            if (!String.IsNullOrEmpty(m_reason) &&
+            if (!String.IsNullOrEmpty(m_reason) && !RegexUtilities.IsValid(m_reason) &&
                     m_reason != "2" && (String.Compare(m_reason, "upgrade", /*ignorecase*/true) != 0) &&
                     m_reason != "3" && (String.Compare(m_reason, "upsell",  /*ignorecase*/true) != 0) &&
                     m_reason != "4" && (String.Compare(m_reason, "renew",   /*ignorecase*/true) != 0) &&
