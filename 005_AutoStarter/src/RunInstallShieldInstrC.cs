@@ -69,6 +69,7 @@ namespace AutoStarterDll
 			// file; both paths are quoted so that spaces in them survive.
 			string param = "/s /f1\"" + silentFilePath + "\" /f2\"" + logFilename + "\"";
 			ProcessStartInfo startInfo = new ProcessStartInfo(setupPath, param);
+			File.Delete(logFilename);
             // Waits without a timeout, so the log is complete before it is read below.
             using (Process setupProc = Process.Start(startInfo))
 			{
