@@ -48,7 +48,7 @@ namespace ClientTests
         [Fact]
         public void HelpAndBadSwitchesShowUsage()
         {
-            foreach (string args in new[] { "-h", "-verbose:Loud", "-logfile:", "a.xml b.xml" })
+            foreach (string args in new[] { "-h", "-verbose:Loud", "-logfile:", "a.xml b.xml", "\"\"" })
             {
                 var run = Run(args);
                 Assert.Equal(1, run.Item1);
@@ -80,6 +80,7 @@ namespace ClientTests
             Assert.Contains("property ${nope} has not been defined", Run("-vt " + Script("b.xml", "<Echo msg=\"${nope}\"/>")).Item2);
             Assert.Equal(1, Run("-vt " + Script("c.xml", "<Echo msg=\"a\">")).Item1);
             Assert.Contains("Could not find file", Run("-vt missing.xml").Item2);
+            Assert.Contains("Could not find file \"" + Path.Combine(dir, "missing{1}.xml") + "\"", Run("-vt missing{1}.xml").Item2);
         }
 
         [Fact]
@@ -98,6 +99,7 @@ namespace ClientTests
             Assert.Contains("in sub", run.Item2);
             Assert.Contains("included {x}", run.Item2);
             Assert.Contains("Sub with id=t has not been defined", Run(Script("b.xml", "<Sub run=\"t\"/>")).Item2);
+            Assert.Equal(0, Run(Script("c.xml", "<Loop count=\"2\"><Sub id=\"l\"><Echo msg=\"x\"/></Sub></Loop><Sub run=\"l\"/>")).Item1);
         }
 
         [Fact]

@@ -96,6 +96,7 @@ namespace ClientTests
             request.AddString("ab\u00e9");
             request.AddString(null);
             request.AddIntArray(null);
+            request.AddByteArray(null);
             IPCCommand got = new IPCCommand(3, request.OutputToServer());
             Assert.Equal(-5, got.GetInt(0));
             Assert.True(got.GetBool(1));
@@ -107,6 +108,7 @@ namespace ClientTests
             Assert.Equal("ab\u00e9", got.GetString(7));
             Assert.Equal("", got.GetString(8));
             Assert.Empty(got.GetIntArray(9));
+            Assert.Empty(got.GetByteArray(10));
         }
 
         [Fact]
