@@ -12,7 +12,7 @@ namespace clmutil
     /// </summary>
     public sealed class Arguments
     {
-        bool unused;
+        bool createSchema;
         string fileName;
         bool justValidate;
         bool pauseBeforeExit;
@@ -23,18 +23,17 @@ namespace clmutil
         public Arguments() {}
 
         /// <summary>
-        /// Backed by the field named unused; -cs sets it and -pt clears it, so whichever of the two
-        /// comes last wins.
+        /// -cs sets it and -pt clears it, so whichever of the two comes last wins.
         /// </summary>
         public bool CreateSchema
         {
             get
             {
-                return unused;
+                return createSchema;
             }
             set
             {
-                unused = value;
+                createSchema = value;
             }
         }
         public string FileName
@@ -113,7 +112,6 @@ namespace clmutil
             string verboseKey = null;
             string errorKey = null;
             string arg = null;
-            string ___arg = null;
             string logFileKey = null;
             Arguments r = null;
 
@@ -143,11 +141,11 @@ namespace clmutil
                     }
                     else if (arg == "pt")
                     {
-                        r.unused = false;
+                        r.createSchema = false;
                     }
                     else if (arg == "cs")
                     {
-                        r.unused = true;
+                        r.createSchema = true;
                     }
                     else if (arg == "p")
                     {
@@ -161,8 +159,7 @@ namespace clmutil
                         }
                         else
                         {
-                            ___arg = arg.Substring(logFileKey.Length);
-                            r.logFileName = ___arg;
+                            r.logFileName = arg.Substring(logFileKey.Length);
                         }
                     }
                     else if (arg.StartsWith(verboseKey))
@@ -238,7 +235,7 @@ namespace clmutil
             {
                 string fn = null;
 
-                if (r.unused)
+                if (r.createSchema)
                 {
                     fn = "clmutil.xsd";
                 }
