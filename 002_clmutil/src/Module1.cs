@@ -11,7 +11,7 @@ internal static class Module1
 {
 	static readonly Regex propertyExpression = new Regex(@"^\$\{(?<name>[^\}]+)\}$");
 
-	internal static readonly uint ih = 24;
+	internal static readonly uint nativeValueSize = 24;
 
 	internal static bool isPropertyExpression(string text)
 	{
@@ -34,7 +34,7 @@ internal static class Module1
 		return DateTime.ParseExact(date, "d-MMM-yyyy", CultureInfo.InvariantCulture);
 	}
 
-	internal static DateTime d(string dateTime)
+	internal static DateTime parseDateTime(string dateTime)
 	{
 		return DateTime.Parse(dateTime, CultureInfo.InvariantCulture);
 	}
@@ -45,7 +45,7 @@ internal static class Module1
 	}
 
 	//! Clears the value; release and construction both leave it empty.
-	internal static unsafe void a(NativeValue* target, bool release, uint flags)
+	internal static unsafe void clearValue(NativeValue* target, bool release, uint flags)
 	{
 		byte* bytes = (byte*)target;
 		for (int i = 0; i < sizeof(NativeValue); i++)
@@ -53,7 +53,7 @@ internal static class Module1
 	}
 
 	//! Copies size bytes of source into target.
-	internal static unsafe void a(NativeValue* target, NativeValue* source, uint flags, uint size)
+	internal static unsafe void copyValue(NativeValue* target, NativeValue* source, uint flags, uint size)
 	{
 		Buffer.MemoryCopy(source, target, sizeof(NativeValue), size);
 	}

@@ -6,13 +6,13 @@ internal struct NativeValue
 	{
 		*(int*)((long)target + 16L) = 0;
 		*(int*)((long)target + 20L) = 0;
-		Module1.a(target, false, 0u);
-		Module1.a(target, source, 0u, Module1.ih);
+		Module1.clearValue(target, false, 0u);
+		Module1.copyValue(target, source, 0u, Module1.nativeValueSize);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
 	public unsafe static void Destroy(NativeValue* target)
 	{
-		Module1.a(target, true, 0u);
+		Module1.clearValue(target, true, 0u);
 	}
 }

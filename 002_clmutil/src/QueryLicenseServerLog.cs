@@ -283,10 +283,10 @@ namespace clmutil
 
             // The parsed time is re-tagged as local time, keeping the same ticks.
             if (string.IsNullOrEmpty(from_) == false)
-                startFrom = new DateTime(Module1.d(from_).Ticks, DateTimeKind.Local);
+                startFrom = new DateTime(Module1.parseDateTime(from_).Ticks, DateTimeKind.Local);
 
             if (string.IsNullOrEmpty(to_) == false)
-                endTo = new DateTime(Module1.d(to_).Ticks, DateTimeKind.Local);
+                endTo = new DateTime(Module1.parseDateTime(to_).Ticks, DateTimeKind.Local);
 
             try
             {

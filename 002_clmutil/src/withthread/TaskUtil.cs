@@ -7,7 +7,7 @@ namespace clmutil.withthread
 		//! @brief A date and time given in a task attribute, taken as local time.
 		public static DateTime ParseDateTime(string dateTime)
 		{
-			return Module1.d(dateTime);
+			return Module1.parseDateTime(dateTime);
 		}
 	}
 }
