@@ -798,7 +798,7 @@ namespace Brimeto.SCS900.Resources
         /// </summary>
         private void StopSound()
         {
-            Win_PlaySoundBytes(null, UIntPtr.Zero, 1);  // Playing NULL stops the current sound
+            Win_PlaySoundBytes(null, UIntPtr.Zero, (uint)SoundFlags.SND_ASYNC);  // Playing NULL stops the current sound
         }
 
         /// <summary>
